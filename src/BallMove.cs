@@ -44,6 +44,7 @@ public class BallMove : MonoBehaviour
         {
             CountText2.text = "Loose Controll !!! :-(";
             transform.position = offset0;
+            rb.velocity = new Vector3();
         }
 
         if (other.gameObject.CompareTag("coin"))

@@ -55,7 +55,7 @@ public class Collider : Component { }
 
 public class Rigidbody : Component
 {
-    Vector3 velocity;
+    public Vector3 velocity;
 
     public void AddForce(Vector3 force)
     {
