@@ -14,7 +14,7 @@ public class BallMove : MonoBehaviour
     private Rigidbody rb;
     private int count;
 
-    private Vector3 offset0;
+    private Vector3 startPosition;
 
     void Start()
     {
@@ -22,7 +22,7 @@ public class BallMove : MonoBehaviour
         count = 0;
         CountText.text = "Coins : " + count.ToString();
         // Start position of the ball, reused as the reset point when a "Finish" hazard is touched.
-        offset0 = transform.position;
+        startPosition = transform.position;
     }
 
     void FixedUpdate()
@@ -43,7 +43,7 @@ public class BallMove : MonoBehaviour
         if (other.gameObject.CompareTag("Finish"))
         {
             CountText2.text = "Loose Controll !!! :-(";
-            transform.position = offset0;
+            transform.position = startPosition;
             rb.velocity = new Vector3();
         }
 
